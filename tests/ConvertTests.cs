@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using ImagetoPDFConverter;
+using PdfSharp;
 using PdfSharp.Pdf.IO;
 using Xunit;
 
@@ -14,8 +15,8 @@ public class ConvertTests
         new Bitmap(40, 20).Save(image);
         ConverterForm.imagePaths = new List<string> { image, image };
         ConverterForm.outputPath = Path.GetTempFileName();
-        ConverterForm.pageSize = (int)PdfSharp.PageSize.A4;
-        ConverterForm.orientation = 1;
+        ConverterForm.pageSize = (int)PageSize.A4;
+        ConverterForm.orientation = (int)PageOrientation.Landscape;
         ConverterForm.pageMargin = 10;
         ConverterForm.Convert();
         var document = PdfReader.Open(ConverterForm.outputPath);
